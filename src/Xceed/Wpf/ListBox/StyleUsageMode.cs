@@ -1,0 +1,8 @@
+namespace Xceed.Wpf.ListBox
+{
+  public enum StyleUsageMode
+  {
+    Implicit,
+    Explicit
+  }
+}
