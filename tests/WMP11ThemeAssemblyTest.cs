@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Reflection.Metadata;
 using System.Reflection.Metadata.Ecma335;
 using System.Reflection.PortableExecutable;
@@ -33,5 +34,11 @@ public class WMP11ThemeAssemblyTest
       }
     }
     Assert.Equal( 2, uris );
+  }
+
+  [Fact]
+  public void AssemblyCarriesXceedVersionInfo()
+  {
+    Assert.Equal( new Version( 2, 2, 14080, 1512 ), AssemblyName.GetAssemblyName( AssemblyPath ).Version );
   }
 }
