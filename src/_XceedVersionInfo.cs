@@ -5,7 +5,7 @@ internal static class _XceedVersionInfo
   /// it.
   /// </summary>
   public const string BaseVersion = "2.2";
-  public const string Version = "2.2" + _XceedVersionInfoCommon.BuildRevision;
+  public const string Version = _XceedVersionInfo.BaseVersion + _XceedVersionInfoCommon.BuildRevision;
   public const string PublicKeyToken = "ba83ff368b7563c6";
   public const string PublicKey = _XceedVersionInfoCommon.PublicKey;
 }
