@@ -24,11 +24,11 @@ namespace Xceed.Wpf.ListBox.Themes.WMP11
       switch( this.StyleUsageMode )
       {
         case Xceed.Wpf.ListBox.StyleUsageMode.Implicit:
-          this.Source = ( new System.Uri( "/Xceed.Wpf.ListBox.Themes.WMP11;component/WMP11Theme/WMP11ThemeImplicitStyles.xaml", System.UriKind.Relative ) );
+          this.Source = new Uri( "/Xceed.Wpf.ListBox.Themes.WMP11;component/WMP11Theme/WMP11ThemeImplicitStyles.xaml", UriKind.Relative );
           break;
 
         default:
-          this.Source = ( new System.Uri( "/Xceed.Wpf.ListBox.Themes.WMP11;component/WMP11Theme/WMP11ThemeExplicitStyles.xaml", System.UriKind.Relative ) );
+          this.Source = new Uri( "/Xceed.Wpf.ListBox.Themes.WMP11;component/WMP11Theme/WMP11ThemeExplicitStyles.xaml", UriKind.Relative );
           break;
       }
     }
